@@ -246,7 +246,7 @@ namespace CS_Refill_slab_and_wall_openings
             this.Type25.AssamblyPrefix2 = "";
             this.Type25.AssamblyStartNumber1 = "";
             this.Type25.AssamblyStartNumber2 = "";
-            this.structuresExtender.SetAttributeName(this.Type25, "TypeElement1515");
+            this.structuresExtender.SetAttributeName(this.Type25, "TypeElement25");
             this.structuresExtender.SetAttributeTypeName(this.Type25, "String");
             this.structuresExtender.SetBindPropertyName(this.Type25, "");
             this.Type25.Class1 = "";
@@ -449,7 +449,7 @@ namespace CS_Refill_slab_and_wall_openings
             this.Type26.AssamblyPrefix2 = "";
             this.Type26.AssamblyStartNumber1 = "";
             this.Type26.AssamblyStartNumber2 = "";
-            this.structuresExtender.SetAttributeName(this.Type26, "TypeElement17");
+            this.structuresExtender.SetAttributeName(this.Type26, "TypeElement26");
             this.structuresExtender.SetAttributeTypeName(this.Type26, "String");
             this.structuresExtender.SetBindPropertyName(this.Type26, "");
             this.Type26.Class1 = "";
@@ -739,7 +739,7 @@ namespace CS_Refill_slab_and_wall_openings
             this.Type19.AssamblyPrefix2 = "";
             this.Type19.AssamblyStartNumber1 = "";
             this.Type19.AssamblyStartNumber2 = "";
-            this.structuresExtender.SetAttributeName(this.Type19, "TypeElement17");
+            this.structuresExtender.SetAttributeName(this.Type19, "TypeElement20");
             this.structuresExtender.SetAttributeTypeName(this.Type19, "String");
             this.structuresExtender.SetBindPropertyName(this.Type19, "");
             this.Type19.Class1 = "";
@@ -942,7 +942,7 @@ namespace CS_Refill_slab_and_wall_openings
             this.Type20.AssamblyPrefix2 = "";
             this.Type20.AssamblyStartNumber1 = "";
             this.Type20.AssamblyStartNumber2 = "";
-            this.structuresExtender.SetAttributeName(this.Type20, "TypeElement18");
+            this.structuresExtender.SetAttributeName(this.Type20, "TypeElement21");
             this.structuresExtender.SetAttributeTypeName(this.Type20, "String");
             this.structuresExtender.SetBindPropertyName(this.Type20, "");
             this.Type20.Class1 = "";
@@ -1058,7 +1058,7 @@ namespace CS_Refill_slab_and_wall_openings
             this.Type31.AssamblyPrefix2 = "";
             this.Type31.AssamblyStartNumber1 = "";
             this.Type31.AssamblyStartNumber2 = "";
-            this.structuresExtender.SetAttributeName(this.Type31, "TypeElement33");
+            this.structuresExtender.SetAttributeName(this.Type31, "TypeElement31");
             this.structuresExtender.SetAttributeTypeName(this.Type31, "String");
             this.structuresExtender.SetBindPropertyName(this.Type31, "");
             this.Type31.Class1 = "";
@@ -1116,7 +1116,7 @@ namespace CS_Refill_slab_and_wall_openings
             this.Type12.AssamblyPrefix2 = "";
             this.Type12.AssamblyStartNumber1 = "";
             this.Type12.AssamblyStartNumber2 = "";
-            this.structuresExtender.SetAttributeName(this.Type12, "TypeElement12");
+            this.structuresExtender.SetAttributeName(this.Type12, "TypeElement1212");
             this.structuresExtender.SetAttributeTypeName(this.Type12, "String");
             this.structuresExtender.SetBindPropertyName(this.Type12, "");
             this.Type12.Class1 = "";
@@ -1203,7 +1203,7 @@ namespace CS_Refill_slab_and_wall_openings
             this.Type11.AssamblyPrefix2 = "";
             this.Type11.AssamblyStartNumber1 = "";
             this.Type11.AssamblyStartNumber2 = "";
-            this.structuresExtender.SetAttributeName(this.Type11, "TypeElement11");
+            this.structuresExtender.SetAttributeName(this.Type11, "TypeElement1111");
             this.structuresExtender.SetAttributeTypeName(this.Type11, "String");
             this.structuresExtender.SetBindPropertyName(this.Type11, "");
             this.Type11.Class1 = "";
@@ -1261,7 +1261,7 @@ namespace CS_Refill_slab_and_wall_openings
             this.Type30.AssamblyPrefix2 = "";
             this.Type30.AssamblyStartNumber1 = "";
             this.Type30.AssamblyStartNumber2 = "";
-            this.structuresExtender.SetAttributeName(this.Type30, "TypeElement32");
+            this.structuresExtender.SetAttributeName(this.Type30, "TypeElement30");
             this.structuresExtender.SetAttributeTypeName(this.Type30, "String");
             this.structuresExtender.SetBindPropertyName(this.Type30, "");
             this.Type30.Class1 = "";
