@@ -50,7 +50,7 @@ namespace Tests
             var parts = Dialogs.Objects(model, "Beam").Skip(5).Select(part => part[1]).ToList();
             Assert.Equal(new[] { new double[] { 0, -1, 0 }, new double[] { 0, 1, 0 } }, cuts.Where(cut => cut[2] == parts[0]).Select(Normal));
             Assert.Equal(new[] { new double[] { 0, -1, 0 }, new double[] { 1, 0, 2 } }, cuts.Where(cut => cut[2] == parts[1]).Select(Normal));
-            Assert.Empty(cuts.Where(cut => cut[2] == parts[2]));
+            Assert.DoesNotContain(cuts, cut => cut[2] == parts[2]);
             string[] end = cuts.Single(cut => cut[2] == parts[3]);
             Assert.Equal("6000,0,1500", end[3]);
             Assert.Equal(new double[] { 1, 0, 0 }, Normal(end));

@@ -157,7 +157,7 @@ namespace Tekla.Structures.Dialog.UIControls
             AddButton("Load", 160, (sender, e) => LoadSettings(names.Text));
             AddButton("Save", 245, (sender, e) => SaveSettings(names.Text, AttributesSaveClicked));
             AddButton("Save as", 335, (sender, e) => SaveSettings(saveAsName.Text, AttributesSavedAs));
-            AddButton("Help", 580, (sender, e) => Help.ShowHelp(this, UserDefinedHelpFilePath, HelpNavigator.Topic, HelpKeyword));
+            AddButton("Help", 580, (sender, e) => Help.ShowHelp(this, UserDefinedHelpFilePath, HelpKeyword));
         }
 
         private void AddButton(string text, int x, EventHandler click)

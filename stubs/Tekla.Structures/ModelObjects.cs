@@ -68,26 +68,36 @@ namespace Tekla.Structures.Model
         }
     }
 
-    public class ModelObjectEnumerator
+    public class ModelObjectEnumerator : ListEnumerator<ModelObject>
     {
-        private readonly List<ModelObject> items;
-        private int index = -1;
-
-        internal ModelObjectEnumerator(IEnumerable<ModelObject> items)
+        internal ModelObjectEnumerator(IEnumerable<ModelObject> items) : base(items)
         {
-            this.items = items.ToList();
         }
-
-        public ModelObject Current { get { return items[index]; } }
 
         public int GetSize()
         {
-            return items.Count;
+            return Items.Count;
         }
+    }
+
+    /// <summary>
+    /// Enumerates a list the way the host's enumerators do: MoveNext, then Current.
+    /// </summary>
+    public abstract class ListEnumerator<T>
+    {
+        internal readonly List<T> Items;
+        private int index = -1;
+
+        internal ListEnumerator(IEnumerable<T> items)
+        {
+            Items = items.ToList();
+        }
+
+        public T Current { get { return Items[index]; } }
 
         public bool MoveNext()
         {
-            return ++index < items.Count;
+            return ++index < Items.Count;
         }
     }
 

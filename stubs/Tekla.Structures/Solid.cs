@@ -116,39 +116,21 @@ namespace Tekla.Structures.Model
         }
     }
 
-    public abstract class SolidEnumerator<T>
-    {
-        private readonly List<T> items;
-        private int index = -1;
-
-        internal SolidEnumerator(IEnumerable<T> items)
-        {
-            this.items = items.ToList();
-        }
-
-        public T Current { get { return items[index]; } }
-
-        public bool MoveNext()
-        {
-            return ++index < items.Count;
-        }
-    }
-
-    public class FaceEnumerator : SolidEnumerator<Face>
+    public class FaceEnumerator : ListEnumerator<Face>
     {
         internal FaceEnumerator(IEnumerable<Face> faces) : base(faces)
         {
         }
     }
 
-    public class LoopEnumerator : SolidEnumerator<Loop>
+    public class LoopEnumerator : ListEnumerator<Loop>
     {
         internal LoopEnumerator(IEnumerable<Loop> loops) : base(loops)
         {
         }
     }
 
-    public class VertexEnumerator : SolidEnumerator<Point>
+    public class VertexEnumerator : ListEnumerator<Point>
     {
         internal VertexEnumerator(IEnumerable<Point> vertices) : base(vertices)
         {
