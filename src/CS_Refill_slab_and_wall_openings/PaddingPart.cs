@@ -69,18 +69,15 @@ namespace CS_Refill_slab_and_wall_openings
         /// </summary>
         public void ScanPart(Model model, MainDialog mainDialog)
         {
-            int last = mainDialog.Types.Items.Count - 1;
-            int index = last;
-            for (int i = 0; i < last; i++)
+            TypeSetting setting = mainDialog.Settings[mainDialog.Settings.Count - 1];
+            for (int i = 0; i < mainDialog.Types.Items.Count - 1; i++)
             {
-                string name = ((string)mainDialog.Types.Items[i]).Split(new string[] { " - >> " }, StringSplitOptions.None)[0];
-                if (name == Part.Name)
+                if (((string)mainDialog.Types.Items[i]).Split(new string[] { " - >> " }, StringSplitOptions.None)[0] == Part.Name)
                 {
-                    index = i;
+                    setting = mainDialog.Settings[i];
                     break;
                 }
             }
-            TypeSetting setting = mainDialog.Settings[index == last ? mainDialog.Settings.Count - 1 : index];
             bool through = IsThrough();
             SetValue(through ? setting.Name1 : setting.Name2, value => Part.Name = value);
             SetValue(through ? setting.Class1 : setting.Class2, value => Part.Class = value);
