@@ -13,7 +13,7 @@ namespace Tekla.Structures.Dialog
     public class StructuresExtender
     {
         internal readonly Dictionary<Control, string> AttributeNames = new Dictionary<Control, string>();
-        internal readonly Dictionary<Control, string> BindPropertyNames = new Dictionary<Control, string>();
+        private readonly Dictionary<Control, string> BindPropertyNames = new Dictionary<Control, string>();
 
         public void SetAttributeName(Control control, string name)
         {
@@ -66,7 +66,7 @@ namespace Tekla.Structures.Dialog
             }
         }
 
-        internal string GetSettingsFile(string name)
+        private string GetSettingsFile(string name)
         {
             return Path.Combine(AttributesFolder, name + "." + Name);
         }
@@ -79,8 +79,8 @@ namespace Tekla.Structures.Dialog
                 if (property != null)
                     values[control] = property.GetValue(control);
             }
-            if (AttributesFolder != null && File.Exists(GetSettingsFile("standard")))
-                LoadValues(GetSettingsFile("standard"));
+            if (AttributesFolder != null)
+                LoadValues("standard");
         }
 
         public T GetAttributeValue<T>(Control control)
@@ -98,21 +98,29 @@ namespace Tekla.Structures.Dialog
             property.SetValue(control, value);
         }
 
-        internal void SaveValues(string file)
+        internal void SaveValues(string name)
         {
+            string file = GetSettingsFile(name);
             Directory.CreateDirectory(Path.GetDirectoryName(file));
             File.WriteAllLines(file, values.Select(item => structuresExtender.AttributeNames[item.Key] + " "
                 + Convert.ToString(item.Value, CultureInfo.InvariantCulture)));
         }
 
-        internal void LoadValues(string file)
+        /// <summary>
+        /// Loads the settings saved under the name; false when there are none.
+        /// </summary>
+        internal bool LoadValues(string name)
         {
+            string file = GetSettingsFile(name);
+            if (!File.Exists(file))
+                return false;
             foreach (string line in File.ReadAllLines(file))
             {
                 int space = line.IndexOf(' ');
                 foreach (Control control in structuresExtender.AttributeNames.Where(item => item.Value == line.Substring(0, space)).Select(item => item.Key).ToList())
                     SetAttributeValue(control, line.Substring(space + 1));
             }
+            return true;
         }
     }
 }
@@ -182,11 +190,7 @@ namespace Tekla.Structures.Dialog.UIControls
 
         private void LoadSettings(string name)
         {
-            ApplicationFormBase form = (ApplicationFormBase)FindForm();
-            if (!File.Exists(form.GetSettingsFile(name)))
-                return;
-            form.LoadValues(form.GetSettingsFile(name));
-            if (AttributesLoaded != null)
+            if (((ApplicationFormBase)FindForm()).LoadValues(name) && AttributesLoaded != null)
                 AttributesLoaded(this, EventArgs.Empty);
         }
 
@@ -196,8 +200,7 @@ namespace Tekla.Structures.Dialog.UIControls
                 return;
             if (before != null)
                 before(this, EventArgs.Empty);
-            ApplicationFormBase form = (ApplicationFormBase)FindForm();
-            form.SaveValues(form.GetSettingsFile(name));
+            ((ApplicationFormBase)FindForm()).SaveValues(name);
             if (!names.Items.Contains(name))
                 names.Items.Add(name);
             names.Text = name;

@@ -38,10 +38,6 @@ namespace Tekla.Structures.Geometry3d
 
     public class Vector : Point
     {
-        public Vector()
-        {
-        }
-
         public Vector(double x, double y, double z) : base(x, y, z)
         {
         }
