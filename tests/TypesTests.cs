@@ -1,7 +1,5 @@
 using System.Linq;
-using System.Windows.Forms;
 using CS_Refill_slab_and_wall_openings;
-using Tekla.Structures.Dialog.UIControls;
 using Xunit;
 
 namespace Tests
@@ -62,20 +60,17 @@ namespace Tests
         }
 
         [Fact]
-        public void SavedTypesAndPanelsLoadBackIntoAFreshStart()
+        public void TypesSavedAsStandardOpenWithAFreshStart()
         {
             string model = Dialogs.NewModel(Dialogs.Wall);
             MainDialog dialog = Dialogs.Open(model);
             dialog.ExtraTypes = "A;B;";
             for (int i = 0; i < dialog.Settings.Count; i++)
                 dialog.Settings[i].Data = "N" + i + "|||||||||||||||C" + i;
-            Dialogs.All<TextBox>(Dialogs.All<SaveLoad>(dialog).Single()).Single().Text = "mine";
-            Dialogs.Click(dialog, "Save as");
+            Dialogs.Click(dialog, "Save");
             dialog.Close();
 
             dialog = Dialogs.Open(model);
-            Dialogs.All<ComboBox>(dialog).Single().Text = "mine";
-            Dialogs.Click(dialog, "Load");
 
             Assert.Equal(new[] { "A - >> Прочее", "B - >> Прочее", "Дефекты и сколы" }, dialog.Types.Items.Cast<string>().Skip(5));
             for (int i = 0; i < dialog.Settings.Count; i++)

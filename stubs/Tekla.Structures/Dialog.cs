@@ -79,8 +79,6 @@ namespace Tekla.Structures.Dialog
                 if (property != null)
                     values[control] = property.GetValue(control);
             }
-            if (AttributesFolder != null)
-                LoadValues("standard");
         }
 
         public T GetAttributeValue<T>(Control control)
@@ -177,6 +175,9 @@ namespace Tekla.Structures.Dialog.UIControls
             Controls.Add(button);
         }
 
+        /// <summary>
+        /// Lists the saved names and loads the settings under the name box's "standard", as Load does.
+        /// </summary>
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
@@ -185,6 +186,7 @@ namespace Tekla.Structures.Dialog.UIControls
             {
                 foreach (string file in Directory.GetFiles(ApplicationFormBase.AttributesFolder, "*." + form.Name))
                     names.Items.Add(Path.GetFileNameWithoutExtension(file));
+                LoadSettings(names.Text);
             }
         }
 
