@@ -285,19 +285,19 @@ namespace CS_Refill_slab_and_wall_openings
                 Intersect.PlaneSolidIntersect planeSolidIntersect = new Intersect.PlaneSolidIntersect(Model);
                 //==============================================
                 List<PaddingPart> paddingPartsA = new List<PaddingPart>();
-                // Each boolean child represents one opening. A failure on one opening is
-                // swallowed, so the other openings are still filled.
+                // Each boolean child represents one opening. A failure on one opening deletes
+                // its part, so that opening stays empty and the other openings are still filled.
                 foreach (BooleanPart item in booleanPartList)
                 {
+                    PaddingPart paddingPart = null;
                     try
                     {
                         // Selecting the operative part fetches its current geometry before a
                         // padding part is built from it.
                         item.OperativePart.Select();
-                        PaddingPart paddingPart = new PaddingPart(item.OperativePart);
+                        paddingPart = new PaddingPart(item.OperativePart);
                         if (paddingPart.Insert() == true)
                         {
-                            paddingPartsA.Add(paddingPart);
                             // The face points are taken from the fitted solid once, before any
                             // cuts, and the same list is reused for every cut of this part.
                             List<List<Point>> listPointsFacePart = Intersect.GetPartFacesPoints(paddingPart.Part, Solid.SolidCreationTypeEnum.FITTED);
@@ -324,11 +324,13 @@ namespace CS_Refill_slab_and_wall_openings
                                 modifySetPlane.End();
                                 paddingPart.CutPart(planeSolidIntersect, listPointsFacePart, itemCutPlane, point1, point2, point3, 6);
                             }
+                            paddingPartsA.Add(paddingPart);
                         }
                     }
                     catch
                     {
-
+                        if (paddingPart != null && paddingPart.Part != null)
+                            paddingPart.Part.Delete();
                     }
                 }
                 // Scanning happens only after every part has been cut, so it sees the final

@@ -51,6 +51,14 @@ namespace Tekla.Structures.Model
             return true;
         }
 
+        /// <summary>
+        /// Removes the object and its boolean children from the model.
+        /// </summary>
+        public bool Delete()
+        {
+            return Host.Objects.RemoveAll(item => item.Id == Id || (item as Boolean)?.Father?.Id == Id) > 0;
+        }
+
         public bool Select()
         {
             ModelObject stored = Host.Find(Id);
