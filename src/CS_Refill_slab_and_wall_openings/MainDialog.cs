@@ -438,9 +438,9 @@ namespace CS_Refill_slab_and_wall_openings
 
         private void AddNewType_Click(object sender, EventArgs e)
         {
-            // The list is limited to 36 entries, the same number as the Settings panels, so a new
-            // type always has a panel to use.
-            if (NameTypes.Items.Count < 36)
+            // The list is limited to as many entries as there are Settings panels, so a new type
+            // always has a panel to use.
+            if (NameTypes.Items.Count < Settings.Count)
             {
                 NewType addNewType = new NewType(this);
                 addNewType.ShowDialog(this);
