@@ -91,7 +91,7 @@ namespace CS_Refill_slab_and_wall_openings
             new UIPosition(this, true);
 
             // fill help for dialog
-            UIHelp uiHelp = new UIHelp(this, helpProvider, saveLoad,
+            new UIHelp(this, helpProvider, saveLoad,
                 "sis012");
 
             // CS Model
@@ -137,8 +137,7 @@ namespace CS_Refill_slab_and_wall_openings
         {
             // Walking the tabs from the second-to-last down to the first selects each page once
             // and ends with the first page selected.
-            int indexType = tabControl1.TabPages.Count - 2;
-            for (int i = indexType; i >= 0; i--)
+            for (int i = tabControl1.TabPages.Count - 2; i >= 0; i--)
             {
                 tabControl1.SelectedIndex = i;
             }
@@ -156,17 +155,16 @@ namespace CS_Refill_slab_and_wall_openings
         /// </summary>
         public void AddNew(Beam hollow)
         {
-            Beam Part = hollow;
-            if (Part != null)
+            if (hollow != null)
             {
                 SetPlane print = new SetPlane(Model);
                 // All coordinates that follow are local to the element. The work plane must stay
                 // active until print.End(), so every point built below is read in that system.
-                print.Begin(Part.GetCoordinateSystem());
+                print.Begin(hollow.GetCoordinateSystem());
                 //======================================================
                 List<BooleanPart> booleanPartList = new List<BooleanPart>();
                 List<CutPlane> cutPlaneList = new List<CutPlane>();
-                getAllChildPart(Part, booleanPartList, cutPlaneList);
+                getAllChildPart(hollow, booleanPartList, cutPlaneList);
                 Solid Solid_1 = hollow.GetSolid();
                 Point P1;
                 Point P2;
