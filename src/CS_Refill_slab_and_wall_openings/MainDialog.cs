@@ -157,10 +157,10 @@ namespace CS_Refill_slab_and_wall_openings
         {
             if (hollow != null)
             {
-                SetPlane print = new SetPlane(Model);
+                SetPlane setPlane = new SetPlane(Model);
                 // All coordinates that follow are local to the element. The work plane must stay
-                // active until print.End(), so every point built below is read in that system.
-                print.Begin(hollow.GetCoordinateSystem());
+                // active until setPlane.End(), so every point built below is read in that system.
+                setPlane.Begin(hollow.GetCoordinateSystem());
                 //======================================================
                 List<BooleanPart> booleanPartList = new List<BooleanPart>();
                 List<CutPlane> cutPlaneList = new List<CutPlane>();
@@ -282,7 +282,7 @@ namespace CS_Refill_slab_and_wall_openings
                 //=======================================================
                 Intersect.PlaneSolidIntersect planeSolidIntersect = new Intersect.PlaneSolidIntersect(Model);
                 //==============================================
-                List<PaddingPart> paddingPartsA = new List<PaddingPart>();
+                List<PaddingPart> paddingParts = new List<PaddingPart>();
                 // Each boolean child represents one opening. A failure on one opening deletes
                 // its part, so that opening stays empty and the other openings are still filled.
                 foreach (BooleanPart item in booleanPartList)
@@ -322,7 +322,7 @@ namespace CS_Refill_slab_and_wall_openings
                                 modifySetPlane.End();
                                 paddingPart.CutPart(planeSolidIntersect, listPointsFacePart, itemCutPlane, point1, point2, point3, 6);
                             }
-                            paddingPartsA.Add(paddingPart);
+                            paddingParts.Add(paddingPart);
                         }
                     }
                     catch
@@ -333,12 +333,12 @@ namespace CS_Refill_slab_and_wall_openings
                 }
                 // Scanning happens only after every part has been cut, so it sees the final
                 // trimmed shapes.
-                foreach (PaddingPart item in paddingPartsA)
+                foreach (PaddingPart item in paddingParts)
                 {
                     item.ScanPart(Model, this);
                 }
                 //=============================================
-                print.End();
+                setPlane.End();
                 // Only this commit sends the new parts and cuts to the model.
                 Model.CommitChanges();
             }
@@ -400,14 +400,14 @@ namespace CS_Refill_slab_and_wall_openings
                         // plane's system. The candidate on which this sum is larger has more of
                         // the element on its positive side. For example, with values of 100 + 300
                         // = 400 against -300 + -100 = -400, the flipped plane is chosen.
-                        double X1 = solid.MaximumPoint.Z + solid.MinimumPoint.Z;
+                        double sumZ = solid.MaximumPoint.Z + solid.MinimumPoint.Z;
                         modifySetPlane.End();
                         SetPlane modifySetPlaneChange = new SetPlane(Model);
                         modifySetPlaneChange.Begin(changeCutPlane.Plane.Origin, changeCutPlane.Plane.AxisX, changeCutPlane.Plane.AxisY);
                         Solid solidChange = part.GetSolid();
-                        double X2 = solidChange.MaximumPoint.Z + solidChange.MinimumPoint.Z;
+                        double sumZChange = solidChange.MaximumPoint.Z + solidChange.MinimumPoint.Z;
                         modifySetPlaneChange.End();
-                        if (Compare.GT(X1, X2))
+                        if (Compare.GT(sumZ, sumZChange))
                             cutPlaneList.Add(changeCutPlane);
                         else
                             cutPlaneList.Add(noChangeCutPlane);
@@ -569,15 +569,15 @@ namespace CS_Refill_slab_and_wall_openings
                 return;
             if (index >= NameTypes.Items.Count - 1)
                 return;
-            string settingssSring = string.Empty;
+            string settingsString = string.Empty;
             // Walking from the last custom panel down to the deleted one moves each panel's stored
             // data up by one place. The last custom panel ends up empty.
             for (int z = NameTypes.Items.Count - 2; z >= index; z--)
             {
-                string settingssSringOne = GetAttributeValue<string>(Settings[z]);
-                SetAttributeValue(Settings[z], settingssSring);
-                Settings[z].Data = settingssSring;
-                settingssSring = settingssSringOne;
+                string settingsStringOne = GetAttributeValue<string>(Settings[z]);
+                SetAttributeValue(Settings[z], settingsString);
+                Settings[z].Data = settingsString;
+                settingsString = settingsStringOne;
             }
             string[] savesNameTypes = ExtraTypes.Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
             string names = string.Empty;
